@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class game_input : MonoBehaviour{
+
+	public bool pause;
+}
